@@ -74,7 +74,7 @@ public class N_FacebookAds_Banner : IAds_Banner
 
     public void HideAds()
     {
-
+        adView.Dispose();
     }
 
     public bool IsAviableIntersitial()

@@ -1,0 +1,4 @@
+public static class AdsConfig
+{
+    public const string FacebookBannerID = "YOUR_PLACEMENT_ID";
+}
