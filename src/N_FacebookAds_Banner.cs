@@ -40,6 +40,7 @@ public class N_FacebookAds_Banner : IAds_Banner
     }
     public void LoadAds()
     {
+        adView?.Dispose();
         adView = new AdView(AdsConfig.FacebookBannerID, AdSize.BANNER_HEIGHT_50);
         adView.Register(_gameobject);
         currentAdViewPosition = AdPosition.CUSTOM;
